@@ -1,0 +1,58 @@
+using UnityEngine;
+
+public class BuyTools{
+
+	static BuyTools _instance;
+	public static BuyTools Instance {
+		get {
+			if(_instance==null){
+				_instance = new BuyTools();
+			}
+			return _instance;
+		}
+	}
+	
+	public void initMMIAP(string appID,string appKEY)
+	{
+		using (AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+		{
+			using (AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity"))
+			{
+				jo.Call("initMMIAP",appID,appKEY);
+			}
+		}
+	}
+	
+	public void DoMMBilling(string payCode,string gameObject,string runtimeScriptMethod)
+	{
+		using (AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+		{
+			using (AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity"))
+			{
+				jo.Call("DoMMBilling",payCode,gameObject,runtimeScriptMethod);
+			}
+		}
+	}
+	
+	public void DoMMBilling(string payCode,int itemNum,string gameObject,string runtimeScriptMethod)
+	{
+		using (AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+		{
+			using (AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity"))
+			{
+				jo.Call("DoMMBilling",payCode,itemNum,gameObject,runtimeScriptMethod);
+			}
+		}
+	}
+	
+	public void sendSmsAndroid(string CPID,string CPServiceID,string ConsumeCode,string destinationAddress,string CPParam)
+	{
+		using (AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+		{
+			using (AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity"))
+			{
+				jo.Call("DoMMBilling",CPID,CPServiceID,ConsumeCode,destinationAddress,CPParam);
+			}
+		}
+	}
+}
