@@ -60,7 +60,7 @@ public class Panel_pause_game_B : MonoBehaviour
 		Panel_game_btn_obj.SetActive(true);	
 
         // Restores normal time flow. Anything scaled by Time.timeScale stays frozen until this
-        // runs. This line is the only place in the panel that sets the scale back to 1.
+        // runs; leaving for the main menu sets it back too.
         Time.timeScale = 1f;
         
     }
@@ -104,6 +104,7 @@ public class Panel_pause_game_B : MonoBehaviour
 		// abandoned round carries into the next game. The main-menu panel is shown first so it is
 		// already active while the load runs in the background.
 		total_data.instance.reset_data();
+		Time.timeScale = 1f;
 		handle_btn_mainMenu();
 	}
 	

@@ -164,6 +164,7 @@ public class Panel_shop_B : MonoBehaviour {
 			UnityEngine.PlayerPrefs.SetInt("TotalCoins", PlayerPrefs.GetInt("TotalCoins", 0) - price_time_add);
 
             UnityEngine.PlayerPrefs.Save();
+            handle_buy_time_add();
 		}
 	}
 
@@ -193,6 +194,7 @@ public class Panel_shop_B : MonoBehaviour {
 			PlayerPrefs.SetInt("TotalCoins", PlayerPrefs.GetInt("TotalCoins", 0) - price_big_stone);
             
             UnityEngine.PlayerPrefs.Save();
+            handle_buy_big_stone();
 		}
 
 	}

@@ -107,7 +107,7 @@ public class total_data : MonoBehaviour {
     }
 
     /// <summary>
-    /// Changes C_js_total's statics, not this class's own fields.
+    /// C_js_total is a subclass, so its statics are this class's own.
     /// </summary>
     public void add_curLv() {
 
