@@ -6,10 +6,17 @@ using System.Linq;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-static class Program
+public static class Program
 {
-    static GameObject Named(string name) =>
+    public static GameObject Named(string name) =>
         GameObject.Find(name) ?? Object.FindObjectsOfType<Transform>(true).FirstOrDefault(t => t.name == name)?.gameObject;
+
+    public static void Start()
+    {
+        Scenes.Register();
+        Engine.Load(Scenes.First);
+        Engine.Step();
+    }
 
     static void Show()
     {
@@ -21,52 +28,52 @@ static class Program
             Console.WriteLine("  " + label.name + " = " + label.text);
     }
 
+    public static void Execute(string line)
+    {
+        var w = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+        if (w.Length == 0 || w[0].StartsWith("#")) return;
+        var n = w.Skip(1).Select(s => float.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out var f) ? f : 0f).ToArray();
+        switch (w[0])
+        {
+            case "tap" when w.Length >= 3:
+                var target = Named(w[1]);
+                if (target == null || !target.activeInHierarchy) Console.WriteLine(w[1] + " is not shown");
+                else target.SendMessage(w[2], w.Length > 3 ? Named(w[3]) : null);
+                Engine.Step();
+                break;
+            case "swipe" when n.Length == 4:
+                for (int i = 0; i <= 5; i++)
+                {
+                    Input.mousePosition = new Vector3(n[0] + (n[2] - n[0]) * i / 5, n[1] + (n[3] - n[1]) * i / 5, 0);
+                    Input.Press(KeyCode.Mouse0);
+                    Engine.Step();
+                }
+                Input.Release(KeyCode.Mouse0);
+                Engine.Step();
+                break;
+            case "key" when w.Length == 2 && Enum.TryParse<KeyCode>(w[1], true, out var key):
+                Input.Press(key);
+                Engine.Step();
+                Input.Release(key);
+                Engine.Step();
+                break;
+            case "wait" when n.Length == 1:
+                Engine.Run(n[0]);
+                break;
+            case "show":
+                Show();
+                break;
+            default:
+                Console.WriteLine("commands: tap OBJECT METHOD [BUTTON] | swipe X0 Y0 X1 Y1 | key NAME | wait SECONDS | show");
+                break;
+        }
+    }
+
     static void Main()
     {
-        Scenes.Register();
-        Engine.Load(Scenes.First);
-        Engine.Step();
+        Start();
         string line;
-        while (!Engine.quit && (line = Console.ReadLine()) != null)
-        {
-            var w = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-            if (w.Length == 0 || w[0].StartsWith("#")) continue;
-            var n = w.Skip(1).Select(s => float.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out var f) ? f : 0f).ToArray();
-            switch (w[0])
-            {
-                case "tap" when w.Length >= 3:
-                    var target = Named(w[1]);
-                    if (target == null || !target.activeInHierarchy) Console.WriteLine(w[1] + " is not shown");
-                    else target.SendMessage(w[2], w.Length > 3 ? Named(w[3]) : null);
-                    Engine.Step();
-                    break;
-                case "swipe" when n.Length == 4:
-                    for (int i = 0; i <= 5; i++)
-                    {
-                        Input.mousePosition = new Vector3(n[0] + (n[2] - n[0]) * i / 5, n[1] + (n[3] - n[1]) * i / 5, 0);
-                        Input.Press(KeyCode.Mouse0);
-                        Engine.Step();
-                    }
-                    Input.Release(KeyCode.Mouse0);
-                    Engine.Step();
-                    break;
-                case "key" when w.Length == 2 && Enum.TryParse<KeyCode>(w[1], true, out var key):
-                    Input.Press(key);
-                    Engine.Step();
-                    Input.Release(key);
-                    Engine.Step();
-                    break;
-                case "wait" when n.Length == 1:
-                    Engine.Run(n[0]);
-                    break;
-                case "show":
-                    Show();
-                    break;
-                default:
-                    Console.WriteLine("commands: tap OBJECT METHOD [BUTTON] | swipe X0 Y0 X1 Y1 | key NAME | wait SECONDS | show");
-                    break;
-            }
-        }
+        while (!Engine.quit && (line = Console.ReadLine()) != null) Execute(line);
         PlayerPrefs.Save();
     }
 }
