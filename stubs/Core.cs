@@ -366,7 +366,7 @@ namespace UnityEngine
             scenes.Clear(); timers.Clear(); routines.Clear(); errors.Clear(); Physics.touching.Clear();
             pendingLoad = null; loadedLevel = null; quit = false; frame = 0;
             Time.Reset(); Input.Reset(); Screen.SetResolution(640, 1136, false);
-            AudioListener.volume = 1f; PlayerPrefs.Reload(); AndroidJavaObject.Reset();
+            AudioListener.volume = 1f; PlayerPrefs.Reload(); AndroidJavaObject.Reset(); CmBillingAndroid.Instance.musicEnabled = true;
         }
     }
 }
