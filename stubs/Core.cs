@@ -70,7 +70,6 @@ namespace UnityEngine
         public string tag { get; set; } = "Untagged";
         public Transform transform { get; }
 
-        public GameObject() : this("New Game Object") { }
         public GameObject(string name)
         {
             this.name = name;
@@ -162,7 +161,6 @@ namespace UnityEngine
         public GameObject gameObject { get; internal set; }
         public Transform transform => gameObject.transform;
         public override string name { get => gameObject.name; set => gameObject.name = value; }
-        public string tag { get => gameObject.tag; set => gameObject.tag = value; }
         public Rigidbody rigidbody => gameObject.rigidbody;
         public Renderer renderer => GetComponent<Renderer>();
         public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();

@@ -99,7 +99,6 @@ namespace UnityEngine
         public float volume = 1f;
         public bool isPlaying => playing && enabled;
         public void Play() => playing = true;
-        public void Stop() => playing = false;
         // A passing object that plays the clip once and goes when it ends, as the engine makes.
         public static void PlayClipAtPoint(AudioClip clip, Vector3 position)
         {

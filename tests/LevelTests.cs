@@ -16,7 +16,7 @@ public class LevelTests : GameTest
         Assert.True(SlotShown(1));
         Assert.False(SlotShown(6));
         Do("wait 1");
-        for (int k = 1; k <= 6; k++) Assert.Single(Enumerable.Range(1, 6).Where(v => Shown("bottle_" + k + "_" + v)));
+        for (int k = 1; k <= 6; k++) Assert.Single(Enumerable.Range(1, 6), v => Shown("bottle_" + k + "_" + v));
         Assert.True(Shown("Panel_tutorial"));
         Assert.Equal(60f, C_js_total.my_current_time);
         Do("tap Panel_tutorial btn_sure", "wait 1");
@@ -48,7 +48,7 @@ public class LevelTests : GameTest
         Assert.Equal("分数:1", Text("score"));
         Assert.False(SlotShown(4));
         Assert.True(SlotShown(3) && SlotShown(5));
-        Assert.Single(Enumerable.Range(1, 6).Where(v => Shown("bottom_4_" + v)));
+        Assert.Single(Enumerable.Range(1, 6), v => Shown("bottom_4_" + v));
         Assert.NotNull(GameObject.Find("explosion(Clone)"));
         Assert.Equal("+1", GameObject.Find("score_1(Clone)").GetComponent<UILabel>().text);
         Assert.Equal("bottle_break", GameObject.Find("One shot audio").GetComponent<AudioSource>().clip.name);
