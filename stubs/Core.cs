@@ -41,22 +41,29 @@ namespace UnityEngine
             var map = new Dictionary<Object, Object>();
             var copy = ((GameObject)original).CopyTree(null, map);
             foreach (var c in map.Values.OfType<Component>())
-                for (var t = c.GetType(); t != typeof(Component); t = t.BaseType)
-                    foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                foreach (var f in Fields(c.GetType()))
+                {
+                    object v = f.GetValue(c);
+                    if (v is Object o && map.TryGetValue(o, out var n)) f.SetValue(c, n);
+                    else if (v is Object[] arr)
                     {
-                        object v = f.GetValue(c);
-                        if (v is Object o && map.TryGetValue(o, out var n)) f.SetValue(c, n);
-                        else if (v is Object[] arr)
-                        {
-                            var a = (Object[])arr.Clone();
-                            for (int i = 0; i < a.Length; i++) if (a[i] is not null && map.TryGetValue(a[i], out var m)) a[i] = m;
-                            f.SetValue(c, a);
-                        }
+                        var a = (Object[])arr.Clone();
+                        for (int i = 0; i < a.Length; i++) if (a[i] is not null && map.TryGetValue(a[i], out var m)) a[i] = m;
+                        f.SetValue(c, a);
                     }
+                }
             copy.transform.position = position;
             copy.transform.rotation = rotation;
             Engine.Refresh(copy);
             return copy;
+        }
+
+        // A component's own fields, from its class up to (not including) Component.
+        internal static IEnumerable<FieldInfo> Fields(Type type)
+        {
+            for (var t = type; t != typeof(Component); t = t.BaseType)
+                foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    yield return f;
         }
 
         public static T[] FindObjectsOfType<T>(bool includeInactive = false) where T : Component =>
@@ -145,9 +152,7 @@ namespace UnityEngine
             foreach (var c in components.Where(c => c is not Transform))
             {
                 var n = copy.AddComponent(c.GetType());
-                for (var t = c.GetType(); t != typeof(Component); t = t.BaseType)
-                    foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                        f.SetValue(n, f.GetValue(c));
+                foreach (var f in Fields(c.GetType())) f.SetValue(n, f.GetValue(c));
                 map[c] = n;
             }
             foreach (var child in transform.children.ToArray()) child.gameObject.CopyTree(copy.transform, map);
@@ -259,7 +264,7 @@ namespace UnityEngine
                 else Debug.Log($"Application: no scene named {scene}; an empty scene is loaded");
             }
             finally { building = false; }
-            foreach (var root in objects.Where(g => g.transform.parent is null).ToArray()) Refresh(root);
+            RefreshRoots();
         }
 
         public static void Run(float seconds)
@@ -274,7 +279,7 @@ namespace UnityEngine
             frame++;
             Time.Advance(step);
             Input.BeginFrame();
-            foreach (var root in objects.Where(g => g.transform.parent is null).ToArray()) Refresh(root);
+            RefreshRoots();
             foreach (var m in Live())
                 if (!m.started && m.enabled && !m.destroyed && m.gameObject.activeInHierarchy) { m.started = true; Call(m, "Start", null); }
             Physics.Simulate();
@@ -302,6 +307,11 @@ namespace UnityEngine
         {
             foreach (var m in Live())
                 if (m.started && m.enabled && !m.destroyed && m.gameObject.activeInHierarchy) Call(m, message, null);
+        }
+
+        static void RefreshRoots()
+        {
+            foreach (var root in objects.Where(g => g.transform.parent is null).ToArray()) Refresh(root);
         }
 
         // Awake once when the object is first active, OnEnable each time it becomes active and enabled.

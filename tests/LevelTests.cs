@@ -54,14 +54,20 @@ public class LevelTests : GameTest
         Assert.Equal("bottle_break", GameObject.Find("One shot audio").GetComponent<AudioSource>().clip.name);
     }
 
-    // A stone placed on a slot, as if thrown there.
-    static void Hit(int slot, int index, string tag = "stone")
+    // A stone held at a point, as if thrown there.
+    static GameObject Stone(string tag, Vector3 at)
     {
         var stone = new GameObject(tag) { tag = tag };
         stone.AddComponent<Collider>();
         stone.AddComponent<Rigidbody>().useGravity = false;
+        stone.transform.position = at;
+        return stone;
+    }
+
+    static void Hit(int slot, int index, string tag = "stone")
+    {
+        var stone = Stone(tag, Named("slot_" + slot).transform.position);
         stone.AddComponent<stone_prop>().stone_index = index;
-        stone.transform.position = Named("slot_" + slot).transform.position;
         Engine.Step();
         Object.Destroy(stone);
     }
@@ -102,10 +108,7 @@ public class LevelTests : GameTest
             shield = Enumerable.Range(1, 6).Select(k => Named("shield_" + k)).FirstOrDefault(s => s.activeSelf);
         }
         Assert.NotNull(shield);
-        var stone = new GameObject("stone") { tag = "stone" };
-        stone.AddComponent<Collider>();
-        stone.AddComponent<Rigidbody>().useGravity = false;
-        stone.transform.position = shield.transform.position;
+        var stone = Stone("stone", shield.transform.position);
         Engine.Step();
         Assert.Equal("shield_hit", shield.GetComponent<Animator>().currentState);
         stone.tag = "stone_fire";
