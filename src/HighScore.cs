@@ -66,10 +66,10 @@ public class HighScore : MonoBehaviour
         else
         {
             // loop through our scores list
-            for (int i = 1; i <= scoresList.Count && i <= 10; i++)
+            for (int i = 1; i <= scoresList.Count + 1 && i <= 10; i++)
             {
-                // if the new score is greater than the scores in the list
-                if (score > scoresList[i - 1].score)
+                // if the new score is greater than the scores in the list, or there is room after them
+                if (i > scoresList.Count || score > scoresList[i - 1].score)
                 {
                     // add the new score to the list at that position and break because we are done.
                     Scores scores = new Scores();

@@ -57,14 +57,14 @@ public class auto_move_up_down : MonoBehaviour {
 		if (transform.position.y > transform_up.position.y) 
 		{
 			transform.position = transform_up.position;
-			move_type = 1;
+			move_type = 2;
 			
 		}
 		
 		if (transform.position.y < transform_down.position.y) 
 		{
 			transform.position = transform_down.position;
-			move_type = 2;
+			move_type = 1;
 			
 		}
 		

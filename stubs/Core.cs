@@ -134,7 +134,11 @@ namespace UnityEngine
             foreach (var g in Subtree().ToArray())
             {
                 g.destroyed = true;
-                foreach (var c in g.components) c.destroyed = true;
+                foreach (var c in g.components.ToArray())
+                {
+                    if (c is MonoBehaviour m && m.awoken && !m.destroyed) Engine.Call(m, "OnDestroy", null);
+                    c.destroyed = true;
+                }
                 Engine.objects.Remove(g);
             }
             transform.parent?.children.Remove(transform);

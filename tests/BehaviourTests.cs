@@ -21,6 +21,10 @@ public class BehaviourTests : GameTest
         var lift = Make<auto_move_up_down>("lift");
         lift.transform_down = At("down", 0);
         lift.transform_up = At("up", 0, 1);
+        var lift2 = Make<auto_move_up_down>("lift 2");
+        lift2.Direction_type = 2;
+        lift2.transform_down = lift.transform_down;
+        lift2.transform_up = lift.transform_up;
         var swing = Make<auto_pingPong_move>("swing");
         swing.move_need_count = 10;
         swing.move_Speed = 0.1f;
@@ -30,6 +34,7 @@ public class BehaviourTests : GameTest
         Assert.InRange(arrow.transform.position.x, 0.1f, 0.3f);
         Assert.Equal(2, lift.move_type);
         Assert.InRange(lift.transform.position.y, 0.7f, 0.9f);
+        Assert.Equal((2, lift.transform.position.y), (lift2.move_type, lift2.transform.position.y));
         Assert.InRange(swing.transform.position.x, 0f, 1f);
         Assert.InRange(pulse.transform.localScale.x, 1.2f, 1.99f);
     }

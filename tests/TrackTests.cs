@@ -108,8 +108,14 @@ public class TrackTests : GameTest
         truck.transform.position = new Vector3(0, 0, 10);
         truck.gameObject.SendMessage("OnBecameInvisible");
         Assert.False(JustOneHeavyVechileOnScene.isHeavyVechileOnScene);
+        var third = Make<JustOneHeavyVechileOnScene>("truck 3");
         Do("wait 1.1");
         Assert.False(truck);
+        Assert.True(third && JustOneHeavyVechileOnScene.isHeavyVechileOnScene);
+        UnityEngine.Object.Destroy(third.gameObject);
+        var fourth = Make<JustOneHeavyVechileOnScene>("truck 4");
+        Engine.Step();
+        Assert.True(fourth);
     }
 
     [Fact]
