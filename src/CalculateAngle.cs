@@ -3,29 +3,25 @@ using UnityEngine;
 public class CalculateAngle : MonoBehaviour
 {
 
-		public static float GetAngle (Vector3 form, Vector3 to)
+		public static float GetAngle (Vector3 from, Vector3 to)
 		{
 			
-				Vector3 v = Vector3.zero;
-				v.x = to.x;
-				v.y = form.y;
+				float height = to.y - from.y;
 				
-				float height = to.y - v.y;
-				
-				float bottom = v.x - form.x;
+				float bottom = to.x - from.x;
 
 				// A vertical move (bottom zero) gives infinity, and Atan returns 90; zero over
 				// zero gives NaN.
-				float titu = height / bottom;
+				float slope = height / bottom;
 
-				return (RadToDegree (Mathf.Atan (titu)));
+				return (RadToDegree (Mathf.Atan (slope)));
 	
 		}
 
-		public static float RadToDegree (float radius)
+		public static float RadToDegree (float radian)
 		{
 			
-				return radius * 180f / Mathf.PI;
+				return radian * 180f / Mathf.PI;
 	
 		}
 }

@@ -142,10 +142,10 @@ public class lauch_ctrl :MonoBehaviour
 				// Piecewise lerp over the degree table, e.g. angle 7.5 gives halfway from 1.45 to
 				// 2.97, about 2.21. Angles above 80 or screen types out of range keep the previous
 				// velo_x.
-				if (_angle <= 05f)
+				if (_angle <= 5f)
 					velo_x = Mathf.Lerp(degree_00, degree_05, _angle / 5f);
 				else if (_angle <= 10f)
-					velo_x = Mathf.Lerp(degree_05, degree_10, (_angle-05f)/5f);
+					velo_x = Mathf.Lerp(degree_05, degree_10, (_angle-5f)/5f);
 				else if (_angle <= 15f)
 					velo_x = Mathf.Lerp(degree_10, degree_15, (_angle - 10f) / 5f);
 				else if (_angle <= 20f)
@@ -205,26 +205,26 @@ public class lauch_ctrl :MonoBehaviour
 			{
 				// Must run every held frame, since the angle only becomes valid once the swipe
 				// rises over 20 pixels.
-				float q = CalculateAngle.GetAngle(currentPos, Input.mousePosition);
+				float swipe_angle = CalculateAngle.GetAngle(currentPos, Input.mousePosition);
 
 				if (Input.mousePosition.y - currentPos.y > 20)
 				{
-					if (Input.mousePosition.x - currentPos.x > 00)
+					if (Input.mousePosition.x - currentPos.x > 0)
 					{
-						// q is the swipe slope from the start point in degrees, within -90 to 90;
-						// q of 30 gives a fire angle of 60, while q of 20 or less never fires.
-						if (q > 20 && q <= 90)
+						// swipe_angle is the swipe's slope from the start point in degrees, within -90
+						// to 90; 30 gives a fire angle of 60, while 20 or less never fires.
+						if (swipe_angle > 20 && swipe_angle <= 90)
 						{
-							fire_angle = 90 - q;
+							fire_angle = 90 - swipe_angle;
 							// Disarming here makes one swipe fire at most one stone.
 							activeInput = false;
 							fire_type = 1;
 							fire_stone(fire_type, fire_angle);
 						}
 					}
-					else if (Input.mousePosition.x - currentPos.x < 000 && q >= -90 && q < -20)
+					else if (Input.mousePosition.x - currentPos.x < 0 && swipe_angle >= -90 && swipe_angle < -20)
 					{
-						fire_angle = 90 + q;
+						fire_angle = 90 + swipe_angle;
 						activeInput = false;
 						fire_type = 2;
 						fire_stone(fire_type, fire_angle);
