@@ -43,12 +43,9 @@ public class Panel_game_btn_B : MonoBehaviour {
 	// Use this for initialization
 	void Awake () 
 	{
-		int t_width_screen=Screen.width;
-		int t_height_screen=Screen.height;
-		
 		// The layout is chosen once, from the screen size at Awake. A later change in resolution
 		// or orientation does not move the widgets again.
-		phone_type=decide___phone_type(t_width_screen,t_height_screen);
+		phone_type=decide___phone_type(Screen.width,Screen.height);
 		
 		switch(phone_type)
 		{
@@ -185,9 +182,7 @@ public class Panel_game_btn_B : MonoBehaviour {
 
 	public void assign_label_goal()
 	{
-		int a1=total_data.cur_goal_Score;
-
-		ui_label_goal.text="目标:"+a1;
+		ui_label_goal.text="目标:"+total_data.cur_goal_Score;
 	}
 
 	public void assign_label_Lv()
@@ -198,9 +193,7 @@ public class Panel_game_btn_B : MonoBehaviour {
 	//暂停界面
 	void btn_pause()
 	{
-		bool flag_1=check_btn_response();
-
-		if(!flag_1)
+		if(!check_btn_response())
 		{
 			return;
 		}
@@ -319,9 +312,7 @@ public class Panel_game_btn_B : MonoBehaviour {
 	// time_add按钮
 	void btn_time_add()
 	{
-		bool flag_1=check_btn_response();
-		
-		if(!flag_1)
+		if(!check_btn_response())
 		{
 			return;
 		}
@@ -339,9 +330,7 @@ public class Panel_game_btn_B : MonoBehaviour {
 	
 	void btn_big_stone()
 	{
-		bool flag_1=check_btn_response();
-		
-		if(!flag_1)
+		if(!check_btn_response())
 		{
 			return;
 		}
@@ -524,7 +513,7 @@ public void doSth62_55719(){int c = 19;	}
 		// if width is the shorter side. Each band is a narrow window; for example, 1136/640 is
 		// 1.775 and maps to type 1. A ratio that falls between bands, or outside all of them,
 		// stays at 999.
-		float t_wh=(float)((float)Screen_height/(float)Screen_width);
+		float t_wh=(float)Screen_height/Screen_width;
 		
 		
 		//iphone5s原生

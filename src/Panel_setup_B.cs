@@ -157,11 +157,9 @@ public class Panel_setup_B : MonoBehaviour {
 		if(total_all_bottle.show_give_money) return;
 		
 		
-		string selfName = obj.name;
-		
 		// The level number is read from the button object's name after its first 17 characters, so
 		// each volume button must be named with a 17-character prefix followed by 1 to 4.
-		int selfNum = int.Parse( selfName.Substring(17) );
+		int selfNum = int.Parse( obj.name.Substring(17) );
 		
 		
 		

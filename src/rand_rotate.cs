@@ -15,8 +15,7 @@ public class rand_rotate : MonoBehaviour {
     void  rand_euler(){
     
         // Integer overload excludes 360, so angles run 0 to 359 whole degrees, around Z only.
-        int _rand = Random.Range(0,360);
-        transform.rotation = Quaternion.Euler(new Vector3(0,0,_rand));
+        transform.rotation = Quaternion.Euler(new Vector3(0,0,Random.Range(0,360)));
     
     }
 

@@ -372,7 +372,7 @@ public class scene_ctrl_B : MonoBehaviour
    public void show_time_up()
    {
         // The time-up pop-up gets no parent, so it stays at the world position it was spawned at.
-        GameObject dup = Instantiate(time_up_obj,posi_time_up.position,Quaternion.identity) as GameObject;
+        Instantiate(time_up_obj,posi_time_up.position,Quaternion.identity);
    }
    
    
