@@ -91,12 +91,12 @@ public class Bottle_line_ctrl : MonoBehaviour {
 	public void rand_assign()
 	{
 
-		int click_index = Random.Range (0, 6);
-		int click_index2 = Random.Range (0, 6);
-		int click_index3 = Random.Range (0, 6);
-		int click_index4 = Random.Range (0, 6);
-		int click_index5 = Random.Range (0, 6);
-		int click_index6 = Random.Range (0, 6);
+		int rand_index = Random.Range (0, 6);
+		int rand_index2 = Random.Range (0, 6);
+		int rand_index3 = Random.Range (0, 6);
+		int rand_index4 = Random.Range (0, 6);
+		int rand_index5 = Random.Range (0, 6);
+		int rand_index6 = Random.Range (0, 6);
 
 
 		     // Every variant in each slot is hidden first so exactly one per slot is active after
@@ -139,25 +139,25 @@ public class Bottle_line_ctrl : MonoBehaviour {
 
 		// Random.Range with int bounds excludes the maximum, so each index is 0 to 5 and matches
 		// the six-element variant arrays.
-		bottle_01[click_index].SetActive (true);
+		bottle_01[rand_index].SetActive (true);
 		// reset_trigger runs after SetActive(true) so the chosen bottle is active when its trigger
 		// is reset.
-		bottle_01[click_index].GetComponent<bottle_ctrl> ().reset_trigger ();
+		bottle_01[rand_index].GetComponent<bottle_ctrl> ().reset_trigger ();
 
-		bottle_02[click_index2].SetActive (true);
-		bottle_02[click_index2].GetComponent<bottle_ctrl> ().reset_trigger ();
+		bottle_02[rand_index2].SetActive (true);
+		bottle_02[rand_index2].GetComponent<bottle_ctrl> ().reset_trigger ();
 
-		bottle_03[click_index3].SetActive (true);
-		bottle_03[click_index3].GetComponent<bottle_ctrl> ().reset_trigger ();
+		bottle_03[rand_index3].SetActive (true);
+		bottle_03[rand_index3].GetComponent<bottle_ctrl> ().reset_trigger ();
 
-		bottle_04[click_index4].SetActive (true);
-		bottle_04[click_index4].GetComponent<bottle_ctrl> ().reset_trigger ();
+		bottle_04[rand_index4].SetActive (true);
+		bottle_04[rand_index4].GetComponent<bottle_ctrl> ().reset_trigger ();
 
-		bottle_05[click_index5].SetActive (true);
-		bottle_05[click_index5].GetComponent<bottle_ctrl> ().reset_trigger ();
+		bottle_05[rand_index5].SetActive (true);
+		bottle_05[rand_index5].GetComponent<bottle_ctrl> ().reset_trigger ();
 	
-		bottle_06[click_index6].SetActive (true);
-		bottle_06[click_index6].GetComponent<bottle_ctrl> ().reset_trigger ();
+		bottle_06[rand_index6].SetActive (true);
+		bottle_06[rand_index6].GetComponent<bottle_ctrl> ().reset_trigger ();
 	}
 
 

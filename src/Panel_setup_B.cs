@@ -60,7 +60,7 @@ public class Panel_setup_B : MonoBehaviour {
 		
 		decide_show_backMusic( total_all_bottle.back_Music );
 		
-		add_check_01();
+		decide_show_big_back();
 	}
 	
 	
@@ -207,7 +207,7 @@ public class Panel_setup_B : MonoBehaviour {
 	
 	
 	
-	void add_check_01()
+	void decide_show_big_back()
 	{
 		if(enter_type == 1)
 		{
